@@ -10,6 +10,7 @@ namespace SymeVex.Hayate_M11 {
 
     [BepInPlugin("SymeVex.Hayate_M11", "Hayate_M11", "1.0.0")]
     public partial class Hayate_M11Plugin : BaseUnityPlugin {
+        internal static new BepInEx.Logging.ManualLogSource Logger;
 
         private void Awake() {
             // Set before LoadAssets so the patching and registration can log.
