@@ -4,7 +4,7 @@ using System.IO;
 using System.Reflection;
 using SymeVex.Hayate_M11;
 
-typeof(Hayate_M11Plugin).GetMethod("Awake", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new Hayate_M11Plugin(), null);
+typeof(Hayate_M11Plugin).GetTypeInfo().GetDeclaredMethod("Awake").Invoke(new Hayate_M11Plugin(), null);
 
 namespace UnityEngine {
     public class MonoBehaviour {
